@@ -1,0 +1,73 @@
+using System;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using TheGame.Core.Physics;
+using TheGame.Core.Input;
+using TheGame.Core.Graphics;
+using TheGame.Core.IO;
+using Microsoft.Xna.Framework.Content;
+using Box2D.XNA;
+
+namespace TheGame.Core.Elements
+{
+    public class Star : IContact
+    {
+
+        // Star shit
+        Texture2D texture;
+        public Rectangle TouchArea { get; private set; }
+        public string Name { get; private set; }
+        public string Type { get; private set; }
+        public string Shape { get; private set; }
+        public Vector2 Position { get; set; }
+        Body characterBody;
+        public float Rotation { get; set; }
+        public float Scale { get; set; }
+
+        // Alpha shit
+        bool enabled;
+        public float Alpha { get; set; }
+
+        public bool Enabled
+        {
+            get
+            {
+                return enabled;
+            }
+            set
+            {
+                enabled = value;
+            }
+        }
+
+        public Star(ContentManager content, BlockData blockData)
+        {
+
+            string loadedTexture = Folders.Graphics + "\\Blocks\\" + blockData.Name;
+            texture = content.Load<Texture2D>(loadedTexture);
+            Position = new Vector2(blockData.Position.X + ScreenPreferences.Width / 2f, blockData.Position.Y);
+            Scale = blockData.Scale;
+            Rectangle position = new Rectangle((int)Position.X, (int)Position.Y, (int)(texture.Width * Scale), (int)(texture.Height * Scale));
+            characterBody = BodyCreator.CreateBody(new UserData(position, blockData.Type, blockData.Rotation, blockData.Scale, 0, 0, blockData.Name, blockData.Role), BodyType.Dynamic, blockData.Shape, Materials.GetMaterial(blockData.Type), Position, Shapes.GetShape(Shape), true);
+            characterBody.SetType(BodyType.Static);
+
+            Name = blockData.Name;
+            Type = blockData.Type;
+            Shape = blockData.Shape;
+            Enabled = true;
+            Alpha = 0f;
+        }
+
+        public void Update(GameTime gameTime)
+        {
+            UserData block = (UserData)characterBody.GetUserData();
+            Alpha = block.contact > 0 ? 1f : 0.5f;
+        }
+
+        public void Draw(SpriteBatch batch)
+        {
+            batch.Draw(texture, Position, null, Color.White * Alpha, characterBody.GetAngle(), new Vector2(texture.Width / 2f, texture.Height / 2f), Scale, SpriteEffects.None, 0f);
+        }
+
+    }
+}
