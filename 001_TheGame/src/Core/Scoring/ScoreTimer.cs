@@ -74,7 +74,7 @@ namespace TheGame.Core.Scoring
 
         public void Start()
         {
-            if (this.timer.CurrentState != TimerState.Stopped)
+            if (this.timer.CurrentState != Timer.State.Running)
             {
                 this.timer.Start();
             }

@@ -8,7 +8,8 @@ using TheGame.Core.Graphics;
 using TheGame.Core.Saving;
 using TheGame.Core.Tweening;
 using Folders = TheGame.Core.IO.Folders;
-using Screen = TheGame.Core.Graphics.Screen;
+using TheGame.Core.Physics;
+using Screen = TheGame.Core.Screens.Screen;
 
 namespace TheGame.Core.Screens
 {

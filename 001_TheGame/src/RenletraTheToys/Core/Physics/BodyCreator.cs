@@ -15,7 +15,7 @@ namespace TheGame.Core.Physics
         }
 
         public static Body CreateBody(UserData userData, BodyType bodyType, string shape, double[] material,
-                                      Vector2 position, int[,,] geomInfo, bool isSensor)
+                                      Vector2 position, int[,,] geomInfo, bool isSensor = false)
         {
             var bodyDef = CreateBodyDef(bodyType, position, userData, false, false, true, 0, 0);
             var body = GameWorld.GetInstance().World.CreateBody(bodyDef);

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using TheGame.Core.Camera;
 using TheGame.Core.Elements;
 using TheGame.Core.Graphics;
-using TheGame.Core.PhysicsManager;
 using Microsoft.Xna.Framework;
 namespace TheGame.Core.Levels.LevelsData
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using TheGame.Core.Elements;
 using Microsoft.Xna.Framework;
-using TheGame.Core.Main;
-using TheGame.Core.Logic;
-using Supernova.Core.Main;
 using TheGame.Core.Graphics;
 
 namespace TheGame.Core.Levels.LevelsData

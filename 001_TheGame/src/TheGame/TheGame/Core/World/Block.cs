@@ -6,7 +6,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Newtonsoft.Json;
 using TheGame.Core.IO;
 using TheGame.Core.Physics;
-using XNAnimation.Serialization;
 namespace TheGame.Core.Elements
 {
     public class Block

@@ -22,5 +22,10 @@ namespace TheGame.Core.Elements
             Rotation = rotation;
             Role = role;
         }
+
+        public BlockData(string name, string type, string shape, Vector2 position, float scale, string role)
+            : this(name, type, shape, position, scale, 0, role)
+        {
+        }
     }
 }

@@ -34,7 +34,7 @@ namespace TheGame.Core.Elements
 
         public void Start()
         {
-            if (State != Timer.State.Ended)
+            if (State != Timer.State.Running)
             {
                 timer.Start();
             }
@@ -57,9 +57,9 @@ namespace TheGame.Core.Elements
 
         public void Draw(SpriteBatch batch)
         {
-            if (timer.CurrentState==Timer.State.Ended)
+            if (timer.CurrentState==Timer.State.Running)
             {
-                timerSpriteSheet.Draw(batch);
+                timerSpriteSheet.Draw(batch, 1f);
             }
         }
     }
