@@ -203,7 +203,7 @@ namespace TheGame.Core.Screens
 
             if (tweens.Count != 0)
             {
-                tweens.ForEach(t => t.Update(gameTime));
+                new List<Tween>(tweens).ForEach(t => t.Update(gameTime));
             }
 
             base.UpdateScreen(gameTime);
