@@ -19,6 +19,7 @@ namespace TheGame.Core
         private SpriteBatch spriteBatch;
         private ScreenManager screenManager;
         private bool mousePressed;
+        private bool rightPressed;
         private bool backPressed;
 
         public MainGame()
@@ -29,7 +30,7 @@ namespace TheGame.Core
             TouchPanel.EnableMouseTouchPoint = true;
         }
 
-        /// <summary>Puts a touch on the touch panel as a finger would; touch 0 is the mouse's left button.</summary>
+        /// <summary>Puts a touch on the touch panel as a finger would; touch 0 is the mouse's left button, touch 1 its right button.</summary>
         public static void Touch(int id, TouchLocationState state, Vector2 position)
         {
             addTouchEvent.Invoke(null, new object[] { id, state, position, id == 0 });
@@ -56,6 +57,11 @@ namespace TheGame.Core
             else if (mousePressed)
                 Touch(0, TouchLocationState.Released, new Vector2(mouse.X, mouse.Y));
             mousePressed = mouse.LeftButton == ButtonState.Pressed;
+            if (mouse.RightButton == ButtonState.Pressed)
+                Touch(1, rightPressed ? TouchLocationState.Moved : TouchLocationState.Pressed, new Vector2(mouse.X, mouse.Y));
+            else if (rightPressed)
+                Touch(1, TouchLocationState.Released, new Vector2(mouse.X, mouse.Y));
+            rightPressed = mouse.RightButton == ButtonState.Pressed;
 
             var back = Keyboard.GetState().IsKeyDown(Keys.Escape) || GamePad.GetState(PlayerIndex.One).Buttons.Back == ButtonState.Pressed;
             if (back && !backPressed)
