@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Microsoft.Xna.Framework;
 using TheGame.Core.Graphics;
 using TheGame.Core.Levels;
 using TheGame.Core.Physics;
+using XNAnimation.Android;
 using Xunit;
 
 namespace TheGame.Tests
@@ -59,6 +63,31 @@ namespace TheGame.Tests
             Assert.Equal(new[] { 1, 2, 0, 1 }, cyclingFrames);
             Assert.Equal(new[] { 1, 2, 2, 2 }, onceFrames);
             Assert.Throws<ArgumentException>(() => once.ChangeAnimation("walk"));
+        }
+
+        [Fact]
+        public void AnimationReadsItsDotDecimalsWhateverTheCulture()
+        {
+            var folder = Path.Combine(AppContext.BaseDirectory, "Content", "Culture");
+            var usualT = Path.Combine(AppContext.BaseDirectory, "Content", "Graphics", "Blocks", "UsualT", "UsualT");
+            Directory.CreateDirectory(folder);
+            File.Copy(usualT + ".xnb", Path.Combine(folder, "Culture.xnb"), true);
+            File.Copy(usualT + "-parts.xml", Path.Combine(folder, "Culture-parts.xml"), true);
+            File.WriteAllText(Path.Combine(folder, "Culture-anim.xml"), "<Animations><A n=\"idle\"><F><P n=\"0\" x=\"-1.5\" y=\"2.25\" r=\"0.5\" /></F></A></Animations>");
+            var culture = CultureInfo.CurrentCulture;
+            Animation animation;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                animation = new Animation(fixture.Game.Content, "Culture\\Culture", "idle");
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            var frames = (List<List<PictureInfo>>)typeof(Animation).GetField("currentAnimation", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(animation);
+            Assert.Equal(new[] { -1.5f, 2.25f, 0.5f }, new[] { frames[0][0].PosX, frames[0][0].PosY, frames[0][0].Rotation });
         }
     }
 }

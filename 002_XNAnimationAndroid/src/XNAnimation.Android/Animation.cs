@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using System.Collections.Generic;
@@ -79,9 +80,9 @@ namespace XNAnimation.Android
                         {
                             var pictureInfo = new PictureInfo();
                             pictureInfo.Id = int.Parse(picture.Attribute("n").Value);
-                            pictureInfo.PosX = Convert.ToSingle(picture.Attribute("x").Value);
-                            pictureInfo.PosY = Convert.ToSingle(picture.Attribute("y").Value);
-                            pictureInfo.Rotation = Convert.ToSingle(picture.Attribute("r").Value);
+                            pictureInfo.PosX = Convert.ToSingle(picture.Attribute("x").Value, CultureInfo.InvariantCulture);
+                            pictureInfo.PosY = Convert.ToSingle(picture.Attribute("y").Value, CultureInfo.InvariantCulture);
+                            pictureInfo.Rotation = Convert.ToSingle(picture.Attribute("r").Value, CultureInfo.InvariantCulture);
                             picturesList.Add(pictureInfo);
                         }
                         framesList.Add(picturesList);
