@@ -137,6 +137,33 @@ namespace TheGame.Tests
         }
 
         [Fact]
+        public void RestartDropsTheLossFadeAndTheHeldPiece()
+        {
+            fixture.EnterLevel(33);
+            fixture.Drag(653, 48, 150, 250);
+            var piece = BodyAt(124, 53);
+            var data = Data(piece);
+            data.killed = true;
+            piece.SetUserData(data);
+            fixture.Frames(10);
+            fixture.Tap(750, 320);
+            fixture.Drag(653, 48, 150, 250);
+            fixture.Frames(150);
+            Assert.Equal(1, PlacedPieces());
+
+            fixture.EnterLevel(1);
+            fixture.Touch(0, TouchLocationState.Pressed, 261, 42);
+            fixture.Touch(0, TouchLocationState.Moved, 400, 300);
+            fixture.Touch(1, TouchLocationState.Pressed, 750, 320);
+            fixture.Touch(1, TouchLocationState.Released, 750, 320);
+            fixture.Touch(0, TouchLocationState.Released, 400, 300);
+            fixture.Drag(565, 42, 620, 200);
+            fixture.Drag(408, 42, 375, 170);
+            fixture.Frames(300);
+            Assert.Equal("GameScreen", fixture.Current);
+        }
+
+        [Fact]
         public void MainMenuMovesBetweenPlanetsAndOpensOnlyOpenedOnes()
         {
             GameFixture.ResetSave();

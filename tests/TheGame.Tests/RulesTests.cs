@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input.Touch;
 using TheGame.Core;
 using TheGame.Core.Elements;
+using TheGame.Core.Input;
 using TheGame.Core.Saving;
 using TheGame.Core.Scoring;
 using TheGame.Core.Tweening;
@@ -84,6 +86,35 @@ namespace TheGame.Tests
             for (var i = 0; i < 10; i++)
                 timer.Update(Tick);
             Assert.Equal(990, timer.Scores.Score);
+        }
+
+        [Fact]
+        public void TwoFingerDragIsMeasuredFromWhereTheNewTouchStarts()
+        {
+            var handler = new TouchInputHandler();
+            var direction = "";
+            Func<int, TouchLocationState, float, bool> touch = (id, state, y) =>
+            {
+                MainGame.Touch(id, state, new Vector2(100 + 100 * id, y));
+                handler.BeginUpdate();
+                var dragged = handler.IsVerticalDragPerformed(ref direction);
+                handler.EndUpdate();
+                return dragged;
+            };
+
+            touch(0, TouchLocationState.Pressed, 300);
+            touch(1, TouchLocationState.Pressed, 300);
+            Assert.False(touch(1, TouchLocationState.Moved, 280));
+            touch(1, TouchLocationState.Released, 280);
+            touch(0, TouchLocationState.Released, 300);
+
+            touch(0, TouchLocationState.Pressed, 100);
+            Assert.False(touch(1, TouchLocationState.Pressed, 100));
+            Assert.False(touch(1, TouchLocationState.Moved, 90));
+            Assert.True(touch(1, TouchLocationState.Moved, 30));
+            Assert.Equal("Right", direction);
+            touch(1, TouchLocationState.Released, 30);
+            touch(0, TouchLocationState.Released, 100);
         }
     }
 }

@@ -1,5 +1,7 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using Microsoft.Xna.Framework.Graphics;
 using TheGame.Core;
 using TheGame.Core.Graphics;
 using TheGame.Core.Tutorials;
@@ -65,6 +67,10 @@ namespace TheGame.Tests
 
             fixture.Tap(750, 430);
             Assert.Equal("Pause", fixture.Current);
+            var resources = (ICollection)typeof(GraphicsDevice).GetField("_resources", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fixture.Game.GraphicsDevice);
+            var held = resources.Count;
+            fixture.Frames(10);
+            Assert.Equal(held, resources.Count);
             fixture.Tap(400, 240);
             Assert.Equal("GameScreen", fixture.Current);
             Assert.Equal(1, GameTests.PlacedPieces());

@@ -121,6 +121,10 @@ namespace TheGame.Core.Screens
 			countdownTimer.Drop();
 
 			GameWorld.Lost = false;
+			looseTweener = null;
+			whiteScreen.Alpha = 0.0f;
+			selectedCharacterBody = null;
+			selectedCharacter = null;
 
 			if (TutorialSelector.HasTutorial() && !TutorialSelector.WasShown(CurrentState.CurrentLevel))
 			{

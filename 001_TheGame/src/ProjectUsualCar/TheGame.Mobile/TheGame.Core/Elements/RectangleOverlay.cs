@@ -20,18 +20,18 @@ namespace TheGame.Core.Elements
 
         public void Draw(SpriteBatch batch)
         {
-            dummyTexture = new Texture2D(batch.GraphicsDevice, 1, 1);
+            if (dummyTexture == null)
+                dummyTexture = new Texture2D(batch.GraphicsDevice, 1, 1);
             dummyTexture.SetData(new[] { Color.White * Alpha });
             batch.Draw(dummyTexture, dummyRectangle, null, color * Alpha, 0f, Vector2.Zero, SpriteEffects.None, 0f);
-            dummyTexture = null;
         }
         public void DrawSeparately(SpriteBatch batch)
         {
             batch.Begin();
-            dummyTexture = new Texture2D(batch.GraphicsDevice, 1, 1);
+            if (dummyTexture == null)
+                dummyTexture = new Texture2D(batch.GraphicsDevice, 1, 1);
             dummyTexture.SetData(new[] { Color.White * Alpha });
             batch.Draw(dummyTexture, dummyRectangle, null, color * Alpha, 0f, Vector2.Zero, SpriteEffects.None, 0f);
-            dummyTexture = null;
             batch.End();
         }
     }

@@ -48,7 +48,7 @@ namespace TheGame.Core.Elements
             Position = new Vector2(blockData.Position.X + ScreenPreferences.Width / 2f, blockData.Position.Y);
             Scale = blockData.Scale;
             Rectangle position = new Rectangle((int)Position.X, (int)Position.Y, (int)(texture.Width * Scale), (int)(texture.Height * Scale));
-            characterBody = BodyCreator.CreateBody(new UserData(position, blockData.Type, blockData.Rotation, blockData.Scale, 0, 0, blockData.Name, blockData.Role), BodyType.Dynamic, blockData.Shape, Materials.GetMaterial(blockData.Type), Position, Shapes.GetShape(Shape), true);
+            characterBody = BodyCreator.CreateBody(new UserData(position, blockData.Type, blockData.Rotation, blockData.Scale, 0, 0, blockData.Name, blockData.Role), BodyType.Dynamic, blockData.Shape, Materials.GetMaterial(blockData.Type), Position, Shapes.GetShape(blockData.Shape), true);
             characterBody.SetType(BodyType.Static);
 
             Name = blockData.Name;

@@ -48,7 +48,10 @@ namespace TheGame.Core.Input
         public bool IsVerticalDragPerformed(ref string direction)
         {
             if (currentState.Count() < 2 || currentState.Any(location => location.State == TouchLocationState.Released))
+            {
+                startY = 0;
                 return false;
+            }
             if (startY == 0)
             {
                 startY = currentState[1].Position.Y;
