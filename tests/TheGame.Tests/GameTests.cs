@@ -42,6 +42,15 @@ namespace TheGame.Tests
             return GameWorld.GetInstance().GetBodyAtTouchLocation(new Vector2(x, y), true);
         }
 
+        /// <summary>Marks the piece there as killed, as the contact listener does.</summary>
+        private static void KillPieceAt(float x, float y)
+        {
+            var piece = BodyAt(x, y);
+            var data = Data(piece);
+            data.killed = true;
+            piece.SetUserData(data);
+        }
+
         [Fact]
         public void LegalDropPlacesAPieceAndIllegalOnesReturnIt()
         {
@@ -119,10 +128,7 @@ namespace TheGame.Tests
             fixture.EnterLevel(33);
             fixture.Drag(653, 48, 150, 250);
             Assert.Equal(1, PlacedPieces());
-            var piece = BodyAt(124, 53);
-            var data = Data(piece);
-            data.killed = true;
-            piece.SetUserData(data);
+            KillPieceAt(124, 53);
 
             fixture.Frames(2);
             Assert.True(GameWorld.Lost);
@@ -141,10 +147,7 @@ namespace TheGame.Tests
         {
             fixture.EnterLevel(33);
             fixture.Drag(653, 48, 150, 250);
-            var piece = BodyAt(124, 53);
-            var data = Data(piece);
-            data.killed = true;
-            piece.SetUserData(data);
+            KillPieceAt(124, 53);
             fixture.Frames(10);
             fixture.Tap(750, 320);
             fixture.Drag(653, 48, 150, 250);
