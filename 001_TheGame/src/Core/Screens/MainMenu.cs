@@ -296,9 +296,9 @@ namespace TheGame.Core.Screens
         protected override void DrawScreenContent(SpriteBatch batch)
         {
             // Draw current background
-            foreach (var planet in backgrounds)
+            foreach (var background in backgrounds)
             {
-                planet.Draw(batch);
+                background.Draw(batch);
             }
 
             topPanel.Draw(batch);
