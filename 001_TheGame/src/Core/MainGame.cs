@@ -41,8 +41,8 @@ namespace TheGame.Core
             spriteBatch = new SpriteBatch(GraphicsDevice);
             new ScreenPreferences(this);
 
-            SoundEffects.GetInstance().Initializing(Content);
-            Music.GetInstance().Initializing(Content);
+            SoundEffects.GetInstance().Initialize(Content);
+            Music.GetInstance().Initialize(Content);
             Music.GetInstance().PlayBackgroundMusic(Folders.Audio + "\\music");
 
             screenManager = new ScreenManager(Content);

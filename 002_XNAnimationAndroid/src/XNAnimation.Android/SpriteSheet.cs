@@ -57,12 +57,12 @@ namespace XNAnimation.Android
             using (var stream = TitleContainer.OpenStream(content.RootDirectory + "\\" + fileName + "-parts.xml"))
             {
                 var root = XDocument.Load(stream);
-                foreach (var createRec in root.Root.Elements())
+                foreach (var part in root.Root.Elements())
                 {
-                    var atX = int.Parse(createRec.Attribute("aX").Value);
-                    var atY = int.Parse(createRec.Attribute("aY").Value);
-                    var width = int.Parse(createRec.Attribute("w").Value);
-                    var height = int.Parse(createRec.Attribute("h").Value);
+                    var atX = int.Parse(part.Attribute("aX").Value);
+                    var atY = int.Parse(part.Attribute("aY").Value);
+                    var width = int.Parse(part.Attribute("w").Value);
+                    var height = int.Parse(part.Attribute("h").Value);
                     parts.Add(new Rectangle(atX, atY, width, height));
                 }
                 var sourceRec = parts.First();

@@ -20,7 +20,7 @@ namespace TheGame.Core.Audio
             isMusic = true;
         }
 
-        public void Initializing(ContentManager content)
+        public void Initialize(ContentManager content)
         {
             this.content = content;
         }

@@ -21,7 +21,7 @@ namespace TheGame.Core.Audio
             isSound = true;
         }
 
-        public void Initializing(ContentManager content)
+        public void Initialize(ContentManager content)
         {
             this.content=content;
             SoundEffect.MasterVolume = 0.5f;

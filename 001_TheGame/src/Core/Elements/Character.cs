@@ -52,8 +52,8 @@ namespace TheGame.Core.Elements
 
         public Character(ContentManager content, BlockData blockData)
         {
-            string characterFolder = charactersFolder + blockData.Name + "\\" + blockData.Name;
-            animation = new XNAnimation.Android.Animation(content, characterFolder, "idle");
+            string characterPath = charactersFolder + blockData.Name + "\\" + blockData.Name;
+            animation = new XNAnimation.Android.Animation(content, characterPath, "idle");
             currentAnimation = animation;
             Position = new Vector2(blockData.Position.X + Graphics.ScreenPreferences.Width / 2f, blockData.Position.Y);
             animation.Rotation = blockData.Rotation;

@@ -20,7 +20,7 @@ namespace TheGame.Core.Elements
         public string Type { get; private set; }
         public string Shape { get; private set; }
         public Vector2 Position { get; set; }
-        Body characterBody;
+        Body starBody;
         public float Rotation { get; set; }
         public float Scale { get; set; }
 
@@ -43,13 +43,12 @@ namespace TheGame.Core.Elements
         public Star(ContentManager content, BlockData blockData)
         {
 
-            string loadedTexture = Folders.Graphics + "\\Blocks\\" + blockData.Name;
-            texture = content.Load<Texture2D>(loadedTexture);
+            texture = content.Load<Texture2D>(Folders.Graphics + "\\Blocks\\" + blockData.Name);
             Position = new Vector2(blockData.Position.X + ScreenPreferences.Width / 2f, blockData.Position.Y);
             Scale = blockData.Scale;
-            Rectangle position = new Rectangle((int)Position.X, (int)Position.Y, (int)(texture.Width * Scale), (int)(texture.Height * Scale));
-            characterBody = BodyCreator.CreateBody(new UserData(position, blockData.Type, blockData.Rotation, blockData.Scale, 0, 0, blockData.Name, blockData.Role), BodyType.Dynamic, blockData.Shape, Materials.GetMaterial(blockData.Type), Position, Shapes.GetShape(blockData.Shape), true);
-            characterBody.SetType(BodyType.Static);
+            Rectangle area = new Rectangle((int)Position.X, (int)Position.Y, (int)(texture.Width * Scale), (int)(texture.Height * Scale));
+            starBody = BodyCreator.CreateBody(new UserData(area, blockData.Type, blockData.Rotation, blockData.Scale, 0, 0, blockData.Name, blockData.Role), BodyType.Dynamic, blockData.Shape, Materials.GetMaterial(blockData.Type), Position, Shapes.GetShape(blockData.Shape), true);
+            starBody.SetType(BodyType.Static);
 
             Name = blockData.Name;
             Type = blockData.Type;
@@ -60,13 +59,13 @@ namespace TheGame.Core.Elements
 
         public void Update(GameTime gameTime)
         {
-            UserData block = (UserData)characterBody.GetUserData();
-            Alpha = block.contact > 0 ? 1f : 0.5f;
+            UserData userData = (UserData)starBody.GetUserData();
+            Alpha = userData.contact > 0 ? 1f : 0.5f;
         }
 
         public void Draw(SpriteBatch batch)
         {
-            batch.Draw(texture, Position, null, Color.White * Alpha, characterBody.GetAngle(), new Vector2(texture.Width / 2f, texture.Height / 2f), Scale, SpriteEffects.None, 0f);
+            batch.Draw(texture, Position, null, Color.White * Alpha, starBody.GetAngle(), new Vector2(texture.Width / 2f, texture.Height / 2f), Scale, SpriteEffects.None, 0f);
         }
 
     }

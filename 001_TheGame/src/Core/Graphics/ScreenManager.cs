@@ -13,7 +13,7 @@ namespace TheGame.Core.Graphics
     {
         #region Fields
 
-        const string ScreensAssemblyName = "TheGame.Core.Screens.";
+        const string ScreensNamespace = "TheGame.Core.Screens.";
         readonly ContentManager content;
         Screen currentScreen;
         Screen previousScreen;
@@ -55,7 +55,7 @@ namespace TheGame.Core.Graphics
             }
             else
             {
-                var type = Type.GetType(ScreensAssemblyName + screen);
+                var type = Type.GetType(ScreensNamespace + screen);
                 currentScreen = (Screen)Activator.CreateInstance(type);
                 currentScreen.LoadContent(content);
                 previouslyLoadedScreens.Add(screen, currentScreen);
