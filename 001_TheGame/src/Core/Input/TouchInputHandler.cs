@@ -34,15 +34,15 @@ namespace TheGame.Core.Input
         public Vector2? CurrentTouchPosition()
         {
 
-            if ((currentState).Any(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed))
-                return (currentState).First(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed).Position;
+            if (currentState.Any(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed))
+                return currentState.First(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed).Position;
             return null;
         }
 
         public Vector2? PreviousTouchPosition()
         {
-            if ((previousState).Any(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed))
-                return (previousState).First(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed).Position;
+            if (previousState.Any(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed))
+                return previousState.First(location => location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed).Position;
             return null;
         }
         public bool IsVerticalDragPerformed(ref string direction)
@@ -82,26 +82,24 @@ namespace TheGame.Core.Input
                 return false;
             if (!contact.Enabled)
                 return false;
-            bool isPressed =
-               (currentState).Any(
+            return currentState.Any(
                    location =>
                    (location.State == TouchLocationState.Moved || location.State == TouchLocationState.Pressed)
                    && contact.TouchArea.Contains((int)location.Position.X, (int)location.Position.Y));
-            return isPressed;
         }
 
         public bool IsReleased()
         {
-            return (currentState).Any(location => location.State == TouchLocationState.Released);
+            return currentState.Any(location => location.State == TouchLocationState.Released);
         }
 
         public bool IsReleased(IContact contact)
         {
             if (!isUpdated || previousState.Count == 0)
                 return false;
-            bool isPressed =
-                (currentState).Any(location => location.State == TouchLocationState.Released);
-            if (!isPressed)
+            bool isReleased =
+                currentState.Any(location => location.State == TouchLocationState.Released);
+            if (!isReleased)
                 return false;
             if (!contact.Enabled)
                 return false;

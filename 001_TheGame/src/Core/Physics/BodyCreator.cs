@@ -113,9 +113,9 @@ namespace TheGame.Core.Physics
                 var vertices = new Vector2[geomInfo.GetLength(1)];
                 for (int j = 0; j < geomInfo.GetLength(1); j++)
                 {
-                    var vector2 = new Vector2((float) geomInfo[i, j, 0]*userData.scale/
+                    var vector2 = new Vector2(geomInfo[i, j, 0]*userData.scale/
                                               GameWorld.GetInstance().WorldScale,
-                                              (float) geomInfo[i, j, 1]*userData.scale/
+                                              geomInfo[i, j, 1]*userData.scale/
                                               GameWorld.GetInstance().WorldScale);
                     vertices.SetValue(vector2, j);
                 }

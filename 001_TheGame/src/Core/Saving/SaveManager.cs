@@ -52,9 +52,8 @@ namespace TheGame.Core.Saving
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var exception = ex.Message;
             }
         }   
         
@@ -80,30 +79,22 @@ namespace TheGame.Core.Saving
         
         public static bool IsLevelOpened(int levelNumber)
         {
-            var isOpened = saveData.First(s => s.Scores.LevelNumber == levelNumber).IsOpened;
-
-            return isOpened;
+            return saveData.First(s => s.Scores.LevelNumber == levelNumber).IsOpened;
         }
 
         public static bool IsPlanetOpened(int planetNumber)
         {
-            var isOpened = saveData.First(s => s.Scores.PlanetNumber == planetNumber).IsOpened;
-
-            return isOpened;
+            return saveData.First(s => s.Scores.PlanetNumber == planetNumber).IsOpened;
         }
 
         public static int GetStarsForLevel(int levelNumber)
         {
-            var stars = saveData.First(s => s.Scores.LevelNumber == levelNumber).Scores.Stars;
-
-            return stars;
+            return saveData.First(s => s.Scores.LevelNumber == levelNumber).Scores.Stars;
         }
         
         public static Scores GetScoresForLevel(int levelNumber)
         {
-            var scores = saveData.First(s => s.Scores.LevelNumber == levelNumber).Scores;
-
-            return scores;
+            return saveData.First(s => s.Scores.LevelNumber == levelNumber).Scores;
         }
 
         /// <summary>
@@ -135,9 +126,8 @@ namespace TheGame.Core.Saving
                     return JsonConvert.DeserializeObject<List<LevelSaveData>>(content);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var exception = ex.Message;
             }
 
             return GetInitialSave();

@@ -1,8 +1,5 @@
 namespace TheGame.Core.Scoring
 {
-    #region using
-    #endregion
-
     /// <summary>
     /// Stores levels scores.
     /// </summary>
