@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input.Touch;
 using TheGame.Core;
@@ -46,6 +47,13 @@ namespace TheGame.Tests
             Assert.Equal(72, loaded.Count);
             Assert.Equal(900, loaded.Single(l => l.Scores.LevelNumber == 24).Scores.Score);
             Assert.True(loaded.Single(l => l.Scores.LevelNumber == 25).IsOpened);
+
+            // Saving over a longer file leaves none of its old text behind.
+            SaveManager.Save(new Scores { PlanetNumber = 0, LevelNumber = 24, Score = 123456789, Stars = 3 });
+            SaveManager.SaveAll();
+            typeof(SaveManager).GetField("saveData", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, loaded);
+            SaveManager.SaveAll();
+            Assert.Equal(900, SaveManager.Load().Single(l => l.Scores.LevelNumber == 24).Scores.Score);
             GameFixture.ResetSave();
         }
 

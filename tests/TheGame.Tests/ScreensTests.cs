@@ -73,6 +73,7 @@ namespace TheGame.Tests
             Assert.Equal(held, resources.Count);
             fixture.Tap(400, 240);
             Assert.Equal("GameScreen", fixture.Current);
+            Assert.Equal(Screens.GameScreen, ScreenManager.Instance().CurrentScreen);
             Assert.Equal(1, GameTests.PlacedPieces());
 
             ScreenManager.Instance().HandleBackButtonPress();

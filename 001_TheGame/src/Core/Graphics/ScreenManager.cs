@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
@@ -73,6 +74,7 @@ namespace TheGame.Core.Graphics
         public void NavigateToPreviousScreen()
         {
             currentScreen = previousScreen;
+            CurrentScreen = previouslyLoadedScreens.First(s => s.Value == currentScreen).Key;
         }
 
         public void HandleBackButtonPress()

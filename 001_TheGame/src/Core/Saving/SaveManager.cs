@@ -27,7 +27,7 @@ namespace TheGame.Core.Saving
         {
             string content = JsonConvert.SerializeObject(saveData, Formatting.Indented);
 
-            IsolatedStorageFile storage = IsolatedStorageFile.GetUserStoreForDomain();
+            using IsolatedStorageFile storage = IsolatedStorageFile.GetUserStoreForDomain();
 
             try
             {
@@ -43,7 +43,7 @@ namespace TheGame.Core.Saving
                 }
                 else
                 {
-                    using (var stream = storage.OpenFile("tfm.save", FileMode.Open, FileAccess.ReadWrite))
+                    using (var stream = storage.OpenFile("tfm.save", FileMode.Truncate, FileAccess.ReadWrite))
                     {
                         using (var fileStream = new StreamWriter(stream))
                         {
@@ -102,7 +102,7 @@ namespace TheGame.Core.Saving
         /// </summary>       
         public static List<LevelSaveData> Load()
         {                   
-            IsolatedStorageFile storage = IsolatedStorageFile.GetUserStoreForDomain();
+            using IsolatedStorageFile storage = IsolatedStorageFile.GetUserStoreForDomain();
 
             if (!storage.FileExists("tfm.save"))
             {
